@@ -1,0 +1,308 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace SowingPicking
+{
+    public partial class GoodsShelf : CCWin.Skin_Color
+    {
+        public Picking forms;
+        public Sow sows;
+        public DBaccess dBaccess = new DBaccess();
+        public string PA;
+        public GoodsShelf(Picking form,Sow sow,string P)
+        {
+            InitializeComponent();
+            if (P.Equals("Picking"))
+            {
+                forms = form;
+            }
+            else
+            {
+                sows = sow;
+            }
+            PA = P;
+        }
+
+        private void GoodsShelf_Load(object sender, EventArgs e)
+        {
+            string sql = "delete from binding_info";
+            dBaccess.Update(sql);
+            string sql1 = "delete from queue";
+            dBaccess.Update(sql1);
+            string sql2 = "update electronic set electronic_status = '1'";
+            dBaccess.Update(sql2);
+            if (PA.Equals("Picking"))
+            {
+                this.forms.orderaccordingEventLog += new orderaccording(Picking_orderaccordingEventLog);
+                this.forms.orderlightEventLog += new orderlight(Picking_orderlightEventLog);
+            }
+            else
+            {
+                this.sows.orderaccordingEventLog += new orderaccording(Picking_orderaccordingEventLog);
+                this.sows.orderlightEventLog += new orderlight(Picking_orderlightEventLog);
+            }
+           
+        }
+
+
+        private void Picking_orderlightEventLog(DataTable orders,string color)
+        {
+            if (PA.Equals("Picking"))
+            {
+                Light(orders);
+            }
+            else
+            {
+                LightPD(orders, color);
+
+            }
+        }
+
+        private void Picking_orderaccordingEventLog(string orders)
+        {
+            this.label1.Text = orders;
+        }
+
+        public void Light(DataTable data)
+        {
+            foreach (DataRow dr in data.Rows)
+            {
+                object address = this.GetType().GetField(dr["address"].ToString(), System.Reflection.BindingFlags.Instance
+                                   | System.Reflection.BindingFlags.NonPublic
+                                   | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
+                CCWin.SkinControl.SkinButton but = (CCWin.SkinControl.SkinButton)address;
+                but.BaseColor = Color.Red;
+
+
+                object labes = this.GetType().GetField(dr["address"].ToString()+"l", System.Reflection.BindingFlags.Instance
+                   | System.Reflection.BindingFlags.NonPublic
+                   | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
+                Label labe = (Label)labes;
+                labe.Text = dr["qty"].ToString() ;
+            }
+        }
+
+        public void LightPD(DataTable data, string color)
+        {
+            foreach (DataRow dr in data.Rows)
+            {
+                object address = this.GetType().GetField(dr["address"].ToString(), System.Reflection.BindingFlags.Instance
+                                   | System.Reflection.BindingFlags.NonPublic
+                                   | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
+                CCWin.SkinControl.SkinButton but = (CCWin.SkinControl.SkinButton)address;
+                if (color.Equals("red"))
+                {
+                    but.BaseColor = Color.Red;
+                }
+                else
+                {
+                    but.BaseColor = Color.Green;
+                }
+
+                object labes = this.GetType().GetField(dr["address"].ToString() + "l", System.Reflection.BindingFlags.Instance
+                   | System.Reflection.BindingFlags.NonPublic
+                   | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
+                Label labe = (Label)labes;
+                labe.Text = dr["qty"].ToString();
+            }
+        }
+        /// <summary>
+        /// 完成器
+        /// </summary>
+        private void WAN_Click(object sender, EventArgs e)
+        {
+            if (PA.Equals("Picking"))
+            {
+                this.WAN.BaseColor = Color.White;
+                this.label1.Text = "0000000000000000";
+                Picking.dtyi.Rows.Clear();
+
+            }
+            else
+            {
+                wansBZ();
+                Sow sw = new Sow();
+                sw.SX();
+            }
+        }
+
+
+        public void wansBZ()
+        {
+            string bar = dBaccess.Select("select * from electronic where address = 'WAN1'").Rows[0]["bar_code_no"].ToString();
+            dBaccess.Update("update binding_info set status = '1' where bar_code_no = '" + bar + "' ");
+            string orders = dBaccess.Select("select * from electronic where address = 'WAN1'").Rows[0]["order_number"].ToString();
+            string sqlwc = "select * from product_order_detail where order_status = '1' and order_number = '" + orders + "'";
+            if (dBaccess.Select(sqlwc).Rows.Count <= 0)
+            {
+                dBaccess.Update("update product_order_main set order_status = '2' where order_number = '" + orders + "'");
+            }
+            DataTable dttt = dBaccess.Select("select * from queue where address='WAN1'");
+            if (dttt.Rows.Count <= 0)
+            {
+                this.WAN.BaseColor = Color.White;
+                dBaccess.Update("update electronic set electronic_status = '1' where address='WAN1'");
+            }
+            else
+            {
+                if (dttt.Rows[0]["color"].Equals("red"))
+                {
+                    this.WAN.BaseColor = Color.Red;
+                }
+                else
+                {
+                    this.WAN.BaseColor = Color.Green;
+                }
+                dBaccess.Update("update electronic set electronic_status = '2',order_number='" + dttt.Rows[0]["order_number"].ToString() + "',mat_code = '" + dttt.Rows[0]["mat_code"].ToString() + "',bar_code_no = '" + dttt.Rows[0]["bar_code_no"].ToString() + "' where address = 'WAN1'");
+                string sql = string.Format("delete from queue where address = 'WAN1'");
+                dBaccess.Update(sql);
+            }
+        }
+        private void DZBQ_Click(object sender, EventArgs e)
+        {
+            CCWin.SkinControl.SkinButton skin = (CCWin.SkinControl.SkinButton)sender;
+
+            if (PA.Equals("Picking"))
+            {
+                ZG(skin);
+                Picking pk = new Picking();
+                pk.ai();
+            }
+            else
+            {
+                BZ(skin);
+                Sow sw = new Sow();
+                sw.SX();
+            }
+        }
+
+
+        public void BZ(CCWin.SkinControl.SkinButton skin)
+        {
+            string names = skin.Name;
+            string sql = string.Format("select * from electronic where address='{0}'", names);
+            DataTable dt = dBaccess.Select(sql);
+            string orders = dt.Rows[0]["order_number"].ToString();
+            string mat = dt.Rows[0]["mat_code"].ToString();
+            string bars = dt.Rows[0]["bar_code_no"].ToString();
+            string store = dt.Rows[0]["store_number"].ToString();
+            string str = String.Format("update product_order_detail set order_status = '2' where order_number = '{0}' and mat_code = '{1}' and store_number = '{2}'", orders, mat,store);
+            dBaccess.Update(str);
+            string query = string.Format("select * from queue where address = '{0}'", names);
+            DataTable queus = dBaccess.Select(query);
+            if (queus.Rows.Count > 0)
+            {
+                if (queus.Rows[0]["color"].Equals("red"))
+                {
+                    skin.BaseColor = Color.Red;
+                }
+                else
+                {
+                    skin.BaseColor = Color.Green;
+                }
+
+
+                object labes = this.GetType().GetField(queus.Rows[0]["address"].ToString() + "l", System.Reflection.BindingFlags.Instance
+                 | System.Reflection.BindingFlags.NonPublic
+                 | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
+
+                Label labe = (Label)labes;
+
+                labe.Text = queus.Rows[0]["qty"].ToString();
+
+                string str1 = string.Format("update electronic set electronic_status = '2', order_number = '{0}',mat_code='{1}',bar_code_no = '{2}' ,store_number='{3}'  where address='{4}'", queus.Rows[0]["order_number"].ToString(), queus.Rows[0]["mat_code"].ToString(), queus.Rows[0]["bar_code_no"], queus.Rows[0]["store_number"].ToString(), queus.Rows[0]["address"].ToString());
+                dBaccess.Update(str1);
+
+                string que = string.Format("delete from queue where address = '{0}' and order_number = '{1}' and mat_code = '{2}'", queus.Rows[0]["address"].ToString(), queus.Rows[0]["order_number"].ToString(), queus.Rows[0]["mat_code"].ToString());
+                dBaccess.Update(que);
+
+
+            }
+            else
+            {
+                string sqll = string.Format("update electronic set electronic_status = '1' where address = '{0}'", names);
+                dBaccess.Update(sqll);
+                skin.BaseColor = Color.White;
+
+                object labes = this.GetType().GetField(names + "l", System.Reflection.BindingFlags.Instance
+                   | System.Reflection.BindingFlags.NonPublic
+                   | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
+                Label labe = (Label)labes;
+
+                labe.Text = "000000";
+            }
+            string sqls = string.Format("select * from product_order_detail where order_status = '1' and order_number = '{0}' and mat_code = '{1}'", orders, mat);
+            DataTable dts = dBaccess.Select(sqls);
+            if (dts.Rows.Count <= 0)
+            {
+
+                string str3 = "select * from electronic where address = 'WAN1' and electronic_status = '1'";
+                string colors = dBaccess.Select("select * from electronic where address = '" + bars + "'").Rows[0]["color"].ToString();
+                if (dBaccess.Select(str3).Rows.Count > 0)
+                {
+                    if (colors.Equals("red"))
+                    {
+                        WAN.BaseColor = Color.Red;
+                    }
+                    else
+                    {
+                        WAN.BaseColor = Color.Green;
+                    }
+
+                    dBaccess.Update("update electronic set electronic_status = '2',order_number='" + orders + "',mat_code = '" + mat + "',bar_code_no = '" + bars + "' where address = 'WAN1'");
+                }
+                else
+                {
+                    string sqlss = string.Format("insert into queue(address,order_number,qty,mat_code,color,create_date,bar_code_no,store_number,users) values ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", "WAN1", orders, "", mat, colors, DateTime.Now.ToString("hh:mm:ss"), bars, store,"");
+                    dBaccess.Update(sqlss);
+                }
+            }
+        }
+
+        public void ZG(CCWin.SkinControl.SkinButton skin)
+        {
+            string names = skin.Name;
+
+            string str = string.Format("select order_number , mat_code from electronic where address = '{0}'", names);
+            DataTable dt = dBaccess.Select(str);
+            string sql = string.Format("update product_order_detail set order_status = '{0}' where order_number='{1}' and mat_code = '{2}'", "2", dt.Rows[0]["order_number"].ToString(), dt.Rows[0]["mat_code"].ToString());
+            dBaccess.Update(sql);
+            string str1 = string.Format("select * from product_order_detail where order_number='{0}' and order_status = '1'", dt.Rows[0]["order_number"].ToString());
+            if (dBaccess.Select(str1).Rows.Count <= 0)
+            {
+                this.WAN.BaseColor = Color.Red;
+                string str3 = string.Format("update product_order_main set order_status='2' where order_number = '{0}' ", dt.Rows[0]["order_number"].ToString());
+                dBaccess.Update(str3);
+            }
+            skin.BaseColor = Color.White;
+            object labes = this.GetType().GetField(names + "l", System.Reflection.BindingFlags.Instance
+                | System.Reflection.BindingFlags.NonPublic
+                | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
+            Label labe = (Label)labes;
+            labe.Text = "000000";
+        }
+
+        private void GoodsShelf_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            DialogResult dr = MessageBox.Show("退出将结束本程序，确认要退出吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+            if (dr == DialogResult.OK)
+            {
+
+                System.Diagnostics.Process curr = System.Diagnostics.Process.GetCurrentProcess();//得到当前应用程序运行的进程
+
+                curr.Kill();//杀死当前应用程序所打开的进程！也就是关闭了该程序。
+
+                Environment.Exit(0);
+            }
+            else
+            {
+                e.Cancel = true;
+            }
+        }
+
+    }
+}
