@@ -158,8 +158,7 @@ namespace SowingPicking
                     this.WAN.BaseColor = Color.Green;
                 }
                 dBaccess.Update("update electronic set electronic_status = '2',order_number='" + dttt.Rows[0]["order_number"].ToString() + "',mat_code = '" + dttt.Rows[0]["mat_code"].ToString() + "',bar_code_no = '" + dttt.Rows[0]["bar_code_no"].ToString() + "' where address = 'WAN1'");
-                string sql = string.Format("delete from queue where address = 'WAN1'");
-                dBaccess.Update(sql);
+                dBaccess.Update("delete from queue where address = 'WAN1' and order_number = @order and bar_code_no = @bar", new MySqlConnector.MySqlParameter("@order", dttt.Rows[0]["order_number"].ToString()), new MySqlConnector.MySqlParameter("@bar", dttt.Rows[0]["bar_code_no"].ToString()));
             }
         }
         private void DZBQ_Click(object sender, EventArgs e)
@@ -241,7 +240,7 @@ namespace SowingPicking
             {
 
                 string str3 = "select * from electronic where address = 'WAN1' and electronic_status = '1'";
-                string colors = dBaccess.Select("select * from electronic where address = '" + bars + "'").Rows[0]["color"].ToString();
+                string colors = dBaccess.Select("select color from binding_info where bar_code_no = @bar", new MySqlConnector.MySqlParameter("@bar", bars)).Rows[0]["color"].ToString();
                 if (dBaccess.Select(str3).Rows.Count > 0)
                 {
                     if (colors.Equals("red"))
