@@ -28,11 +28,6 @@ namespace SowingPicking
             this.InitializeComponent();
         }
 
-        private void Picking_Load(object sender, EventArgs e)
-        {
-            dataGridView1.DataSource = dtyi;
-        }
-
         private void textBox1_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode != Keys.Enter)
@@ -52,6 +47,8 @@ namespace SowingPicking
                 dBaccess.Update("update electronic set electronic_status = '2', order_number = @order, mat_code = @mat where address = @address", new MySqlParameter("@order", order), new MySqlParameter("@mat", dr["mat_code"]), new MySqlParameter("@address", dr["address"]));
             }
             Fill(rows);
+            // Bound once the table has its columns, so the grid shows them.
+            dataGridView1.DataSource = dtyi;
             textBox1.Clear();
             orderaccordingEventLog?.Invoke(order);
             orderlightEventLog?.Invoke(rows, "red");
@@ -132,7 +129,6 @@ namespace SowingPicking
             this.Name = "Picking";
             this.ShowIcon = false;
             this.Text = "摘果";
-            this.Load += new EventHandler(this.Picking_Load);
             ((ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -32,11 +32,6 @@ namespace SowingPicking
             this.InitializeComponent();
         }
 
-        private void Sow_Load(object sender, EventArgs e)
-        {
-            dataGridView1.DataSource = dtbz;
-        }
-
         private void button1_Click(object sender, EventArgs e)
         {
             string bar = textBox1.Text.Trim();
@@ -71,6 +66,8 @@ namespace SowingPicking
             textBox1.Clear();
             textBox2.Clear();
             SX();
+            // Bound once the table has its columns, so the grid shows them.
+            dataGridView1.DataSource = dtbz;
             orderaccordingEventLog?.Invoke(string.Join(",", rows.Rows.Cast<DataRow>().Select(r => r["order_number"].ToString()).Distinct()));
             orderlightEventLog?.Invoke(lit, color);
         }
@@ -186,7 +183,6 @@ namespace SowingPicking
             this.Name = "Sow";
             this.ShowIcon = false;
             this.Text = "播种";
-            this.Load += new EventHandler(this.Sow_Load);
             ((ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
