@@ -77,7 +77,7 @@ namespace SowingPicking
         /// </summary>
         public void SX()
         {
-            DataTable rows = dBaccess.Select("select b.bar_code_no, b.color, d.order_number, d.mat_code, d.qty, d.store_number from binding_info b join product_order_detail d on d.mat_code = b.mat_code where b.status = '0' and d.order_status = '1'");
+            DataTable rows = dBaccess.Select("select b.bar_code_no, b.color, d.order_number, d.mat_code, d.qty, d.store_number from binding_info b join product_order_detail d on d.mat_code = b.mat_code join Store s on s.store_number = d.store_number where b.status = '0' and d.order_status = '1'");
             dtbz.Clear();
             dtbz.Merge(rows);
         }

@@ -1,4 +1,6 @@
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using CCWin.SkinControl;
 using Xunit;
@@ -39,12 +41,13 @@ namespace SowingPicking.Tests
         public void ABoxLightsEveryStoreThatNeedsItsMaterialAndTheCompleterClosesTheOrder()
         {
             Import("dingdan_Click", Table("order_number,order_type,mat_code,mat_name,qty,supplier_code,supplier_name,store_number", "O1,T,M1,a,2,S,s,S1", "O1,T,M1,a,4,S,s,S2"));
+            Import("dingdan_Click", Table("order_number,order_type,mat_code,mat_name,qty,supplier_code,supplier_name", "P1,T,M1,a,9,S,s"));
 
             Box("B1", "M1", "green");
 
             Assert.Equal("O1", Field<Label>(shelf, "label1").Text);
             Assert.Equal("Green 2,Green 4", Label("but3") + "," + Label("but4"));
-            Assert.Equal(2, Sow.dtbz.Rows.Count);
+            Assert.Equal("S1,S2", string.Join(",", Sow.dtbz.Rows.Cast<DataRow>().Select(r => r["store_number"]).OrderBy(x => x)));
 
             Confirm("but3");
 
@@ -55,13 +58,13 @@ namespace SowingPicking.Tests
             Confirm("but4");
 
             Assert.Equal("Green", Field<SkinButton>(shelf, "WAN").BaseColor.Name);
-            Assert.Equal("1", Values("select order_status from product_order_main"));
+            Assert.Equal("1,1", Values("select order_status from product_order_main"));
 
             Call(shelf, "WAN_Click");
 
             Assert.Equal("White", Field<SkinButton>(shelf, "WAN").BaseColor.Name);
             Assert.Equal("B1,1", Values("select bar_code_no, status from binding_info"));
-            Assert.Equal("2", Values("select order_status from product_order_main"));
+            Assert.Equal("O1,2,P1,1", Values("select order_number, order_status from product_order_main order by order_number"));
         }
 
         [Fact]
