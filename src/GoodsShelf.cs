@@ -256,7 +256,7 @@ namespace SowingPicking
                 }
                 else
                 {
-                    string sqlss = string.Format("insert into queue(address,order_number,qty,mat_code,color,create_date,bar_code_no,store_number,users) values ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", "WAN1", orders, "", mat, colors, DateTime.Now.ToString("hh:mm:ss"), bars, store,"");
+                    string sqlss = string.Format("insert into queue(address,order_number,qty,mat_code,color,create_date,bar_code_no,store_number,users) values ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", "WAN1", orders, "", mat, colors, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), bars, store,"");
                     dBaccess.Update(sqlss);
                 }
             }

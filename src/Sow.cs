@@ -60,7 +60,7 @@ namespace SowingPicking
                 }
                 else
                 {
-                    dBaccess.Update("insert into queue(address,order_number,qty,mat_code,color,create_date,bar_code_no,store_number,users) values(@address,@order,@qty,@mat,@color,@date,@bar,@store,'')", new MySqlParameter("@address", dr["address"]), new MySqlParameter("@order", dr["order_number"]), new MySqlParameter("@qty", dr["qty"]), new MySqlParameter("@mat", mat), new MySqlParameter("@color", color), new MySqlParameter("@date", DateTime.Now.ToString("hh:mm:ss")), new MySqlParameter("@bar", bar), new MySqlParameter("@store", dr["store_number"]));
+                    dBaccess.Update("insert into queue(address,order_number,qty,mat_code,color,create_date,bar_code_no,store_number,users) values(@address,@order,@qty,@mat,@color,@date,@bar,@store,'')", new MySqlParameter("@address", dr["address"]), new MySqlParameter("@order", dr["order_number"]), new MySqlParameter("@qty", dr["qty"]), new MySqlParameter("@mat", mat), new MySqlParameter("@color", color), new MySqlParameter("@date", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")), new MySqlParameter("@bar", bar), new MySqlParameter("@store", dr["store_number"]));
                 }
             }
             textBox1.Clear();

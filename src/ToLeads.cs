@@ -4,6 +4,7 @@ namespace SowingPicking
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
+    using System.Transactions;
     using System.Windows.Forms;
 
     /// <summary>
@@ -36,19 +37,19 @@ namespace SowingPicking
 
         private void button4_Click(object sender, EventArgs e)
         {
-            this.dataGridView1.DataSource = null;
             Execl_IO exec = new Execl_IO();
-            dt = new DataTable();
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "表格文件|*.xlsx;*.xls";
             dialog.RestoreDirectory = true;
             dialog.FilterIndex = 1;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
+                this.dataGridView1.DataSource = null;
+                dt = new DataTable();
                 string filepath = dialog.FileName;
-                // The true argument is passed to the sheet reader along with the path; dt is
-                // replaced even if the dialog is cancelled, so a cancelled pick leaves an empty
-                // table.
+                // The true argument is passed to the sheet reader along with the path; dt and the
+                // grid are replaced only when a file is picked, so a cancelled pick keeps the sheet
+                // shown.
                 dt = exec.ExcelSheetImportToDataTable(filepath, true);
                 dataGridView1.DataSource = dt;
             }
@@ -65,35 +66,39 @@ namespace SowingPicking
             {
                 try
                 {
-                    // Only the first row's order_number and order_type go into the main table, so
-                    // a sheet must hold a single order. An empty sheet throws here and shows the
-                    // error box.
-                    string sqlm = string.Format("insert into product_order_main(order_number,order_type,order_status)values('{0}','{1}','{2}')", Sql(dt.Rows[0]["order_number"]), Sql(dt.Rows[0]["order_type"]), "1");
-                    if (!baccess.Update(sqlm))
+                    // The main row and the detail rows are written in one transaction: a row that
+                    // fails rolls back the main row and the rows before it.
+                    using (TransactionScope scope = new TransactionScope())
                     {
-                        MessageBox.Show("订单主表导入失败");
-                        return;
-                    }
-                    // Detail inserts are not rolled back: if row 5 of 10 fails, the main row and
-                    // rows 1 to 4 stay in the database.
-                    foreach (DataRow row in dt.Rows)
-                    {
-                        string sql = "";
-                        // store_number is optional; without that column every detail row gets an
-                        // empty store.
-                        if (dt.Columns.Contains("store_number"))
+                        // Only the first row's order_number and order_type go into the main table, so
+                        // a sheet must hold a single order. An empty sheet throws here and shows the
+                        // error box.
+                        string sqlm = string.Format("insert into product_order_main(order_number,order_type,order_status)values('{0}','{1}','{2}')", Sql(dt.Rows[0]["order_number"]), Sql(dt.Rows[0]["order_type"]), "1");
+                        if (!baccess.Update(sqlm))
                         {
-                            sql = string.Format("insert into product_order_detail(order_number,mat_code,mat_name,qty,store_number,supplier_code,supplier_name,order_status,finish_status) values('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", Sql(row["order_number"]), Sql(row["mat_code"]), Sql(row["mat_name"]), Sql(row["qty"]), Sql(row["store_number"]), Sql(row["supplier_code"]), Sql(row["supplier_name"]), "1", "1");
-                        }
-                        else
-                        {
-                            sql = string.Format("insert into product_order_detail(order_number,mat_code,mat_name,qty,store_number,supplier_code,supplier_name,order_status,finish_status) values('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", Sql(row["order_number"]), Sql(row["mat_code"]), Sql(row["mat_name"]), Sql(row["qty"]), "", Sql(row["supplier_code"]), Sql(row["supplier_name"]), "1", "1");
-                        }
-                        if (!baccess.Update(sql))
-                        {
-                            MessageBox.Show("导入失败");
+                            MessageBox.Show("订单主表导入失败");
                             return;
                         }
+                        foreach (DataRow row in dt.Rows)
+                        {
+                            string sql = "";
+                            // store_number is optional; without that column every detail row gets an
+                            // empty store.
+                            if (dt.Columns.Contains("store_number"))
+                            {
+                                sql = string.Format("insert into product_order_detail(order_number,mat_code,mat_name,qty,store_number,supplier_code,supplier_name,order_status,finish_status) values('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", Sql(row["order_number"]), Sql(row["mat_code"]), Sql(row["mat_name"]), Sql(row["qty"]), Sql(row["store_number"]), Sql(row["supplier_code"]), Sql(row["supplier_name"]), "1", "1");
+                            }
+                            else
+                            {
+                                sql = string.Format("insert into product_order_detail(order_number,mat_code,mat_name,qty,store_number,supplier_code,supplier_name,order_status,finish_status) values('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", Sql(row["order_number"]), Sql(row["mat_code"]), Sql(row["mat_name"]), Sql(row["qty"]), "", Sql(row["supplier_code"]), Sql(row["supplier_name"]), "1", "1");
+                            }
+                            if (!baccess.Update(sql))
+                            {
+                                MessageBox.Show("导入失败");
+                                return;
+                            }
+                        }
+                        scope.Complete();
                     }
                 }
                 catch (Exception)
@@ -117,17 +122,21 @@ namespace SowingPicking
                 try
                 {
                     // All existing materials are deleted before inserting, and that delete's
-                    // result is not checked. A failure partway leaves the table with only the rows
-                    // inserted so far.
-                    baccess.Update("delete from basematter");
-                    foreach (DataRow row in dt.Rows)
+                    // result is not checked. Both run in one transaction, so a row that fails, or a
+                    // sheet that lacks a column, keeps the old materials.
+                    using (TransactionScope scope = new TransactionScope())
                     {
-                        string sql = string.Format("insert into basematter(mat_code,mat_name,electronic_id,area_no,Location_number) values('{0}','{1}','{2}','{3}','{4}')", Sql(row["mat_code"]), Sql(row["mat_name"]), Sql(row["electronic_id"]), Sql(row["area_no"]), Sql(row["Location_number"]));
-                        if (!baccess.Update(sql))
+                        baccess.Update("delete from basematter");
+                        foreach (DataRow row in dt.Rows)
                         {
-                            MessageBox.Show("导入失败");
-                            return;
+                            string sql = string.Format("insert into basematter(mat_code,mat_name,electronic_id,area_no,Location_number) values('{0}','{1}','{2}','{3}','{4}')", Sql(row["mat_code"]), Sql(row["mat_name"]), Sql(row["electronic_id"]), Sql(row["area_no"]), Sql(row["Location_number"]));
+                            if (!baccess.Update(sql))
+                            {
+                                MessageBox.Show("导入失败");
+                                return;
+                            }
                         }
+                        scope.Complete();
                     }
                     MessageBox.Show("导入成功");
                 }
@@ -149,17 +158,21 @@ namespace SowingPicking
             {
                 try
                 {
-                    // Same replace-all as the material import: Store is emptied first, so a failed
-                    // row leaves a partial store list.
-                    baccess.Update("delete from Store");
-                    foreach (DataRow row in dt.Rows)
+                    // Same replace-all as the material import, in one transaction: a failed row
+                    // keeps the old store list.
+                    using (TransactionScope scope = new TransactionScope())
                     {
-                        string sql = string.Format("insert into Store(store_number,store_name,address,electronic_id,area_no) values('{0}','{1}','{2}','{3}','{4}')", Sql(row["store_number"]), Sql(row["store_name"]), Sql(row["address"]), Sql(row["electronic_id"]), Sql(row["area_no"]));
-                        if (!baccess.Update(sql))
+                        baccess.Update("delete from Store");
+                        foreach (DataRow row in dt.Rows)
                         {
-                            MessageBox.Show("导入失败");
-                            return;
+                            string sql = string.Format("insert into Store(store_number,store_name,address,electronic_id,area_no) values('{0}','{1}','{2}','{3}','{4}')", Sql(row["store_number"]), Sql(row["store_name"]), Sql(row["address"]), Sql(row["electronic_id"]), Sql(row["area_no"]));
+                            if (!baccess.Update(sql))
+                            {
+                                MessageBox.Show("导入失败");
+                                return;
+                            }
                         }
+                        scope.Complete();
                     }
                     MessageBox.Show("导入成功");
                 }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
@@ -45,6 +46,14 @@ namespace SowingPicking.Tests
         }
 
         [Fact]
+        public void AnOrderWhoseDetailRowIsRefusedLeavesNoRowsBehind()
+        {
+            Import("dingdan_Click", Table("order_number,order_type,mat_code,mat_name,qty,supplier_code,supplier_name", "O1,T,M1,a,5,S,s", "O1,T,M2," + new string('b', 300) + ",3,S,s"));
+
+            Assert.Equal("0,0", Values("select count(*) from product_order_main union all select count(*) from product_order_detail"));
+        }
+
+        [Fact]
         public void MaterialAndStoreImportReplaceTheOldRows()
         {
             Import("wuliao_Click", Table("mat_code,mat_name,electronic_id,area_no,Location_number", "M1,a,1,A,L1"));
@@ -54,6 +63,21 @@ namespace SowingPicking.Tests
 
             Assert.Equal("M2,b,2,A,L2,M3,c,3,A,L3", Values("select * from basematter"));
             Assert.Equal("S2,t,addr,4,A", Values("select * from Store"));
+        }
+
+        [Fact]
+        public void MaterialAndStoreImportKeepTheOldRowsWhenTheSheetLacksAColumnOrThePickIsCancelled()
+        {
+            Import("wuliao_Click", Table("mat_code,mat_name,electronic_id,area_no,Location_number", "M1,a,1,A,L1"));
+            Import("mendian_Click", Table("store_number,store_name,address,electronic_id,area_no", "S1,s,addr,3,A"));
+
+            Import("wuliao_Click", Table("mat_code,mat_name", "M2,b"));
+            ToLeads lead = new ToLeads();
+            Answer(DialogResult.Cancel, () => Call(lead, "button4_Click"));
+            Answer(DialogResult.OK, () => Call(lead, "mendian_Click"));
+
+            Assert.Equal("M1,a,1,A,L1", Values("select * from basematter"));
+            Assert.Equal("S1,s,addr,3,A", Values("select * from Store"));
         }
     }
 }
