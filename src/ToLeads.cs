@@ -37,7 +37,7 @@ namespace SowingPicking
 
         private void button4_Click(object sender, EventArgs e)
         {
-            Execl_IO exec = new Execl_IO();
+            Excel_IO excel = new Excel_IO();
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "表格文件|*.xlsx;*.xls";
             dialog.RestoreDirectory = true;
@@ -50,7 +50,7 @@ namespace SowingPicking
                 // The true argument is passed to the sheet reader along with the path; dt and the
                 // grid are replaced only when a file is picked, so a cancelled pick keeps the sheet
                 // shown.
-                dt = exec.ExcelSheetImportToDataTable(filepath, true);
+                dt = excel.ExcelSheetImportToDataTable(filepath, true);
                 dataGridView1.DataSource = dt;
             }
         }

@@ -27,7 +27,7 @@ namespace SowingPicking.Tests
                     book.Write(file);
                 }
 
-                DataTable dt = new Execl_IO().ExcelSheetImportToDataTable(path, true);
+                DataTable dt = new Excel_IO().ExcelSheetImportToDataTable(path, true);
 
                 Assert.Equal(new[] { "order_number", "qty" }, new[] { dt.Columns[0].ColumnName, dt.Columns[1].ColumnName });
                 Assert.Equal(new object[] { "O1", "5" }, dt.Rows[0].ItemArray);

@@ -7,7 +7,7 @@ namespace SowingPicking
     /// <summary>
     /// Reads spreadsheets for the import window.
     /// </summary>
-    public class Execl_IO
+    public class Excel_IO
     {
         /// <summary>
         /// Reads the first sheet of an .xlsx or .xls file into a table of text values; with
