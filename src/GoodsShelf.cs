@@ -9,22 +9,22 @@ namespace SowingPicking
 {
     public partial class GoodsShelf : CCWin.Skin_Color
     {
-        public Picking forms;
-        public Sow sows;
+        public Picking picking;
+        public Sow sow;
         public DBaccess dBaccess = new DBaccess();
-        public string PA;
-        public GoodsShelf(Picking form,Sow sow,string P)
+        public string mode;
+        public GoodsShelf(Picking picking,Sow sow,string mode)
         {
             InitializeComponent();
-            if (P.Equals("Picking"))
+            if (mode.Equals("Picking"))
             {
-                forms = form;
+                this.picking = picking;
             }
             else
             {
-                sows = sow;
+                this.sow = sow;
             }
-            PA = P;
+            this.mode = mode;
         }
 
         private void GoodsShelf_Load(object sender, EventArgs e)
@@ -35,15 +35,15 @@ namespace SowingPicking
             dBaccess.Update(sql1);
             string sql2 = "update electronic set electronic_status = '1'";
             dBaccess.Update(sql2);
-            if (PA.Equals("Picking"))
+            if (mode.Equals("Picking"))
             {
-                this.forms.orderaccordingEventLog += new orderaccording(Picking_orderaccordingEventLog);
-                this.forms.orderlightEventLog += new orderlight(Picking_orderlightEventLog);
+                this.picking.orderaccordingEventLog += new orderaccording(Picking_orderaccordingEventLog);
+                this.picking.orderlightEventLog += new orderlight(Picking_orderlightEventLog);
             }
             else
             {
-                this.sows.orderaccordingEventLog += new orderaccording(Picking_orderaccordingEventLog);
-                this.sows.orderlightEventLog += new orderlight(Picking_orderlightEventLog);
+                this.sow.orderaccordingEventLog += new orderaccording(Picking_orderaccordingEventLog);
+                this.sow.orderlightEventLog += new orderlight(Picking_orderlightEventLog);
             }
            
         }
@@ -51,7 +51,7 @@ namespace SowingPicking
 
         private void Picking_orderlightEventLog(DataTable orders,string color)
         {
-            if (PA.Equals("Picking"))
+            if (mode.Equals("Picking"))
             {
                 Light(orders);
             }
@@ -115,7 +115,7 @@ namespace SowingPicking
         /// </summary>
         private void WAN_Click(object sender, EventArgs e)
         {
-            if (PA.Equals("Picking"))
+            if (mode.Equals("Picking"))
             {
                 this.WAN.BaseColor = Color.White;
                 this.label1.Text = "0000000000000000";
@@ -165,7 +165,7 @@ namespace SowingPicking
         {
             CCWin.SkinControl.SkinButton skin = (CCWin.SkinControl.SkinButton)sender;
 
-            if (PA.Equals("Picking"))
+            if (mode.Equals("Picking"))
             {
                 ZG(skin);
                 Picking pk = new Picking();
