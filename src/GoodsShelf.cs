@@ -71,18 +71,16 @@ namespace SowingPicking
         {
             foreach (DataRow dr in data.Rows)
             {
-                object address = this.GetType().GetField(dr["address"].ToString(), System.Reflection.BindingFlags.Instance
+                CCWin.SkinControl.SkinButton button = (CCWin.SkinControl.SkinButton)this.GetType().GetField(dr["address"].ToString(), System.Reflection.BindingFlags.Instance
                                    | System.Reflection.BindingFlags.NonPublic
                                    | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-                CCWin.SkinControl.SkinButton but = (CCWin.SkinControl.SkinButton)address;
-                but.BaseColor = Color.Red;
+                button.BaseColor = Color.Red;
 
 
-                object labes = this.GetType().GetField(dr["address"].ToString()+"l", System.Reflection.BindingFlags.Instance
+                Label label = (Label)this.GetType().GetField(dr["address"].ToString()+"l", System.Reflection.BindingFlags.Instance
                    | System.Reflection.BindingFlags.NonPublic
                    | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-                Label labe = (Label)labes;
-                labe.Text = dr["qty"].ToString() ;
+                label.Text = dr["qty"].ToString() ;
             }
         }
 
@@ -90,24 +88,22 @@ namespace SowingPicking
         {
             foreach (DataRow dr in data.Rows)
             {
-                object address = this.GetType().GetField(dr["address"].ToString(), System.Reflection.BindingFlags.Instance
+                CCWin.SkinControl.SkinButton button = (CCWin.SkinControl.SkinButton)this.GetType().GetField(dr["address"].ToString(), System.Reflection.BindingFlags.Instance
                                    | System.Reflection.BindingFlags.NonPublic
                                    | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-                CCWin.SkinControl.SkinButton but = (CCWin.SkinControl.SkinButton)address;
                 if (color.Equals("red"))
                 {
-                    but.BaseColor = Color.Red;
+                    button.BaseColor = Color.Red;
                 }
                 else
                 {
-                    but.BaseColor = Color.Green;
+                    button.BaseColor = Color.Green;
                 }
 
-                object labes = this.GetType().GetField(dr["address"].ToString() + "l", System.Reflection.BindingFlags.Instance
+                Label label = (Label)this.GetType().GetField(dr["address"].ToString() + "l", System.Reflection.BindingFlags.Instance
                    | System.Reflection.BindingFlags.NonPublic
                    | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-                Label labe = (Label)labes;
-                labe.Text = dr["qty"].ToString();
+                label.Text = dr["qty"].ToString();
             }
         }
         /// <summary>
@@ -205,13 +201,10 @@ namespace SowingPicking
                 }
 
 
-                object labes = this.GetType().GetField(queus.Rows[0]["address"].ToString() + "l", System.Reflection.BindingFlags.Instance
+                Label label = (Label)this.GetType().GetField(queus.Rows[0]["address"].ToString() + "l", System.Reflection.BindingFlags.Instance
                  | System.Reflection.BindingFlags.NonPublic
                  | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-
-                Label labe = (Label)labes;
-
-                labe.Text = queus.Rows[0]["qty"].ToString();
+                label.Text = queus.Rows[0]["qty"].ToString();
 
                 string str1 = string.Format("update electronic set electronic_status = '2', order_number = '{0}',mat_code='{1}',bar_code_no = '{2}' ,store_number='{3}'  where address='{4}'", queus.Rows[0]["order_number"].ToString(), queus.Rows[0]["mat_code"].ToString(), queus.Rows[0]["bar_code_no"], queus.Rows[0]["store_number"].ToString(), queus.Rows[0]["address"].ToString());
                 dBaccess.Update(str1);
@@ -227,12 +220,10 @@ namespace SowingPicking
                 dBaccess.Update(sqll);
                 skin.BaseColor = Color.White;
 
-                object labes = this.GetType().GetField(names + "l", System.Reflection.BindingFlags.Instance
+                Label label = (Label)this.GetType().GetField(names + "l", System.Reflection.BindingFlags.Instance
                    | System.Reflection.BindingFlags.NonPublic
                    | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-                Label labe = (Label)labes;
-
-                labe.Text = "000000";
+                label.Text = "000000";
             }
             string sqls = string.Format("select * from product_order_detail where order_status = '1' and order_number = '{0}' and mat_code = '{1}'", orders, mat);
             DataTable dts = dBaccess.Select(sqls);
@@ -278,11 +269,10 @@ namespace SowingPicking
                 dBaccess.Update(str3);
             }
             skin.BaseColor = Color.White;
-            object labes = this.GetType().GetField(names + "l", System.Reflection.BindingFlags.Instance
+            Label label = (Label)this.GetType().GetField(names + "l", System.Reflection.BindingFlags.Instance
                 | System.Reflection.BindingFlags.NonPublic
                 | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-            Label labe = (Label)labes;
-            labe.Text = "000000";
+            label.Text = "000000";
         }
 
         private void GoodsShelf_FormClosing(object sender, FormClosingEventArgs e)
