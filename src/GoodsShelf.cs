@@ -131,21 +131,21 @@ namespace SowingPicking
         {
             string bar = dBaccess.Select("select * from electronic where address = 'WAN1'").Rows[0]["bar_code_no"].ToString();
             dBaccess.Update("update binding_info set status = '1' where bar_code_no = '" + bar + "' ");
-            string orders = dBaccess.Select("select * from electronic where address = 'WAN1'").Rows[0]["order_number"].ToString();
-            string sqlwc = "select * from product_order_detail where order_status = '1' and order_number = '" + orders + "'";
+            string order = dBaccess.Select("select * from electronic where address = 'WAN1'").Rows[0]["order_number"].ToString();
+            string sqlwc = "select * from product_order_detail where order_status = '1' and order_number = '" + order + "'";
             if (dBaccess.Select(sqlwc).Rows.Count <= 0)
             {
-                dBaccess.Update("update product_order_main set order_status = '2' where order_number = '" + orders + "'");
+                dBaccess.Update("update product_order_main set order_status = '2' where order_number = '" + order + "'");
             }
-            DataTable dttt = dBaccess.Select("select * from queue where address='WAN1'");
-            if (dttt.Rows.Count <= 0)
+            DataTable queued = dBaccess.Select("select * from queue where address='WAN1'");
+            if (queued.Rows.Count <= 0)
             {
                 this.WAN.BaseColor = Color.White;
                 dBaccess.Update("update electronic set electronic_status = '1' where address='WAN1'");
             }
             else
             {
-                if (dttt.Rows[0]["color"].Equals("red"))
+                if (queued.Rows[0]["color"].Equals("red"))
                 {
                     this.WAN.BaseColor = Color.Red;
                 }
@@ -153,8 +153,8 @@ namespace SowingPicking
                 {
                     this.WAN.BaseColor = Color.Green;
                 }
-                dBaccess.Update("update electronic set electronic_status = '2',order_number='" + dttt.Rows[0]["order_number"].ToString() + "',mat_code = '" + dttt.Rows[0]["mat_code"].ToString() + "',bar_code_no = '" + dttt.Rows[0]["bar_code_no"].ToString() + "' where address = 'WAN1'");
-                dBaccess.Update("delete from queue where address = 'WAN1' and order_number = @order and bar_code_no = @bar", new MySqlConnector.MySqlParameter("@order", dttt.Rows[0]["order_number"].ToString()), new MySqlConnector.MySqlParameter("@bar", dttt.Rows[0]["bar_code_no"].ToString()));
+                dBaccess.Update("update electronic set electronic_status = '2',order_number='" + queued.Rows[0]["order_number"].ToString() + "',mat_code = '" + queued.Rows[0]["mat_code"].ToString() + "',bar_code_no = '" + queued.Rows[0]["bar_code_no"].ToString() + "' where address = 'WAN1'");
+                dBaccess.Update("delete from queue where address = 'WAN1' and order_number = @order and bar_code_no = @bar", new MySqlConnector.MySqlParameter("@order", queued.Rows[0]["order_number"].ToString()), new MySqlConnector.MySqlParameter("@bar", queued.Rows[0]["bar_code_no"].ToString()));
             }
         }
         private void DZBQ_Click(object sender, EventArgs e)
@@ -178,20 +178,20 @@ namespace SowingPicking
 
         public void BZ(CCWin.SkinControl.SkinButton skin)
         {
-            string names = skin.Name;
-            string sql = string.Format("select * from electronic where address='{0}'", names);
+            string name = skin.Name;
+            string sql = string.Format("select * from electronic where address='{0}'", name);
             DataTable dt = dBaccess.Select(sql);
-            string orders = dt.Rows[0]["order_number"].ToString();
+            string order = dt.Rows[0]["order_number"].ToString();
             string mat = dt.Rows[0]["mat_code"].ToString();
-            string bars = dt.Rows[0]["bar_code_no"].ToString();
+            string bar = dt.Rows[0]["bar_code_no"].ToString();
             string store = dt.Rows[0]["store_number"].ToString();
-            string str = String.Format("update product_order_detail set order_status = '2' where order_number = '{0}' and mat_code = '{1}' and store_number = '{2}'", orders, mat,store);
+            string str = String.Format("update product_order_detail set order_status = '2' where order_number = '{0}' and mat_code = '{1}' and store_number = '{2}'", order, mat,store);
             dBaccess.Update(str);
-            string query = string.Format("select * from queue where address = '{0}'", names);
-            DataTable queus = dBaccess.Select(query);
-            if (queus.Rows.Count > 0)
+            string query = string.Format("select * from queue where address = '{0}'", name);
+            DataTable queued = dBaccess.Select(query);
+            if (queued.Rows.Count > 0)
             {
-                if (queus.Rows[0]["color"].Equals("red"))
+                if (queued.Rows[0]["color"].Equals("red"))
                 {
                     skin.BaseColor = Color.Red;
                 }
@@ -201,40 +201,40 @@ namespace SowingPicking
                 }
 
 
-                Label label = (Label)this.GetType().GetField(queus.Rows[0]["address"].ToString() + "l", System.Reflection.BindingFlags.Instance
+                Label label = (Label)this.GetType().GetField(queued.Rows[0]["address"].ToString() + "l", System.Reflection.BindingFlags.Instance
                  | System.Reflection.BindingFlags.NonPublic
                  | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-                label.Text = queus.Rows[0]["qty"].ToString();
+                label.Text = queued.Rows[0]["qty"].ToString();
 
-                string str1 = string.Format("update electronic set electronic_status = '2', order_number = '{0}',mat_code='{1}',bar_code_no = '{2}' ,store_number='{3}'  where address='{4}'", queus.Rows[0]["order_number"].ToString(), queus.Rows[0]["mat_code"].ToString(), queus.Rows[0]["bar_code_no"], queus.Rows[0]["store_number"].ToString(), queus.Rows[0]["address"].ToString());
+                string str1 = string.Format("update electronic set electronic_status = '2', order_number = '{0}',mat_code='{1}',bar_code_no = '{2}' ,store_number='{3}'  where address='{4}'", queued.Rows[0]["order_number"].ToString(), queued.Rows[0]["mat_code"].ToString(), queued.Rows[0]["bar_code_no"], queued.Rows[0]["store_number"].ToString(), queued.Rows[0]["address"].ToString());
                 dBaccess.Update(str1);
 
-                string que = string.Format("delete from queue where address = '{0}' and order_number = '{1}' and mat_code = '{2}'", queus.Rows[0]["address"].ToString(), queus.Rows[0]["order_number"].ToString(), queus.Rows[0]["mat_code"].ToString());
+                string que = string.Format("delete from queue where address = '{0}' and order_number = '{1}' and mat_code = '{2}'", queued.Rows[0]["address"].ToString(), queued.Rows[0]["order_number"].ToString(), queued.Rows[0]["mat_code"].ToString());
                 dBaccess.Update(que);
 
 
             }
             else
             {
-                string sqll = string.Format("update electronic set electronic_status = '1' where address = '{0}'", names);
+                string sqll = string.Format("update electronic set electronic_status = '1' where address = '{0}'", name);
                 dBaccess.Update(sqll);
                 skin.BaseColor = Color.White;
 
-                Label label = (Label)this.GetType().GetField(names + "l", System.Reflection.BindingFlags.Instance
+                Label label = (Label)this.GetType().GetField(name + "l", System.Reflection.BindingFlags.Instance
                    | System.Reflection.BindingFlags.NonPublic
                    | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
                 label.Text = "000000";
             }
-            string sqls = string.Format("select * from product_order_detail where order_status = '1' and order_number = '{0}' and mat_code = '{1}'", orders, mat);
+            string sqls = string.Format("select * from product_order_detail where order_status = '1' and order_number = '{0}' and mat_code = '{1}'", order, mat);
             DataTable dts = dBaccess.Select(sqls);
             if (dts.Rows.Count <= 0)
             {
 
                 string str3 = "select * from electronic where address = 'WAN1' and electronic_status = '1'";
-                string colors = dBaccess.Select("select color from binding_info where bar_code_no = @bar", new MySqlConnector.MySqlParameter("@bar", bars)).Rows[0]["color"].ToString();
+                string color = dBaccess.Select("select color from binding_info where bar_code_no = @bar", new MySqlConnector.MySqlParameter("@bar", bar)).Rows[0]["color"].ToString();
                 if (dBaccess.Select(str3).Rows.Count > 0)
                 {
-                    if (colors.Equals("red"))
+                    if (color.Equals("red"))
                     {
                         WAN.BaseColor = Color.Red;
                     }
@@ -243,11 +243,11 @@ namespace SowingPicking
                         WAN.BaseColor = Color.Green;
                     }
 
-                    dBaccess.Update("update electronic set electronic_status = '2',order_number='" + orders + "',mat_code = '" + mat + "',bar_code_no = '" + bars + "' where address = 'WAN1'");
+                    dBaccess.Update("update electronic set electronic_status = '2',order_number='" + order + "',mat_code = '" + mat + "',bar_code_no = '" + bar + "' where address = 'WAN1'");
                 }
                 else
                 {
-                    string sqlss = string.Format("insert into queue(address,order_number,qty,mat_code,color,create_date,bar_code_no,store_number,users) values ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", "WAN1", orders, "", mat, colors, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), bars, store,"");
+                    string sqlss = string.Format("insert into queue(address,order_number,qty,mat_code,color,create_date,bar_code_no,store_number,users) values ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", "WAN1", order, "", mat, color, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), bar, store,"");
                     dBaccess.Update(sqlss);
                 }
             }
@@ -255,9 +255,9 @@ namespace SowingPicking
 
         public void ZG(CCWin.SkinControl.SkinButton skin)
         {
-            string names = skin.Name;
+            string name = skin.Name;
 
-            string str = string.Format("select order_number , mat_code from electronic where address = '{0}'", names);
+            string str = string.Format("select order_number , mat_code from electronic where address = '{0}'", name);
             DataTable dt = dBaccess.Select(str);
             string sql = string.Format("update product_order_detail set order_status = '{0}' where order_number='{1}' and mat_code = '{2}'", "2", dt.Rows[0]["order_number"].ToString(), dt.Rows[0]["mat_code"].ToString());
             dBaccess.Update(sql);
@@ -269,7 +269,7 @@ namespace SowingPicking
                 dBaccess.Update(str3);
             }
             skin.BaseColor = Color.White;
-            Label label = (Label)this.GetType().GetField(names + "l", System.Reflection.BindingFlags.Instance
+            Label label = (Label)this.GetType().GetField(name + "l", System.Reflection.BindingFlags.Instance
                 | System.Reflection.BindingFlags.NonPublic
                 | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
             label.Text = "000000";
