@@ -165,7 +165,7 @@ namespace SowingPicking
             {
                 ZG(skin);
                 Picking pk = new Picking();
-                pk.ai();
+                pk.SX();
             }
             else
             {

@@ -57,7 +57,7 @@ namespace SowingPicking
         /// <summary>
         /// Reloads dtyi with the rows of its order that are still open.
         /// </summary>
-        public void ai()
+        public void SX()
         {
             if (dtyi.Rows.Count > 0)
             {
