@@ -121,8 +121,7 @@ namespace SowingPicking
             else
             {
                 wansBZ();
-                Sow sw = new Sow();
-                sw.SX();
+                new Sow().SX();
             }
         }
 
@@ -164,14 +163,12 @@ namespace SowingPicking
             if (mode.Equals("Picking"))
             {
                 ZG(skin);
-                Picking pk = new Picking();
-                pk.SX();
+                new Picking().SX();
             }
             else
             {
                 BZ(skin);
-                Sow sw = new Sow();
-                sw.SX();
+                new Sow().SX();
             }
         }
 
