@@ -82,9 +82,8 @@ namespace SowingPicking
             // recorded in an earlier session is reset.
             string sql = "update product_order_main set order_status = '1'";
             string sql1 = "update product_order_detail set order_status = '1'";
-            DBaccess access = new DBaccess();
-            access.Update(sql);
-            access.Update(sql1);
+            dBaccess.Update(sql);
+            dBaccess.Update(sql1);
         }
 
         private void skinButton1_Click(object sender, EventArgs e)
